@@ -1,0 +1,29 @@
+using System.ComponentModel.DataAnnotations;
+using ObraZo.Orca.Translation;
+
+namespace ObraZo.Orca.Helpers.Enum.Custom
+{
+    /// <summary>
+    /// وضعیت تعیین تکلیف
+    /// </summary>
+    public enum AcceptanceStatusEnum
+    {
+        /// <summary>
+        /// نیازمند بررسی
+        /// </summary>
+        [Display(ResourceType = typeof(EnumDescription), Name = "SendForAudit")]
+        SendForAudit = 0,
+
+        ///  <summary>
+        /// تایید شده
+        ///  </summary>
+        [Display(ResourceType = typeof(EnumDescription), Name = "Confirm")]
+        Confirmed = 1,
+
+        /// <summary>
+        /// رد شده
+        /// </summary>
+        [Display(ResourceType = typeof(EnumDescription), Name = "Reject")]
+        Reject = 2
+    }
+}

@@ -1,0 +1,28 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace ObraZo.Orca.Helpers.Enum.General;
+
+/// <summary>
+/// Same members and numbers as the comment and rating part enums. Numbers differ from
+/// ContentPartTypeEnum, so values cannot be cast across.
+/// </summary>
+public enum FreeLikePartTypeEnum : byte
+{
+    [Display(ResourceType = typeof(Translation.EnumDescription), Name = nameof(Translation.EnumDescription.Default))]
+    Default = 0,
+    [Display(ResourceType = typeof(Translation.EnumDescription), Name = nameof(Translation.EnumDescription.News))]
+    News = 1,
+    [Display(ResourceType = typeof(Translation.EnumDescription), Name = nameof(Translation.EnumDescription.Article))]
+    Article = 2,
+    [Display(ResourceType = typeof(Translation.EnumDescription), Name = nameof(Translation.EnumDescription.FAQ))]
+    FAQ = 3,
+    [Display(ResourceType = typeof(Translation.EnumDescription), Name = nameof(Translation.EnumDescription.KnowledgeBase))]
+    KnowledgeBase = 4,
+    [Display(ResourceType = typeof(Translation.EnumDescription), Name = nameof(Translation.EnumDescription.PhotoGallery))]
+    PhotoGallery = 5,
+    /// <summary>
+    /// The value 6 is skipped, so VideoGallery is 7.
+    /// </summary>
+    [Display(ResourceType = typeof(Translation.EnumDescription), Name = nameof(Translation.EnumDescription.VideoGallery))]
+    VideoGallery = 7
+}
