@@ -41,7 +41,7 @@ public enum CorporationTypeEnum : byte
     /// <summary>
     /// سهامی
     /// </summary>
-    [Display(ResourceType = typeof(EnumDescription), Name = "RelativeCompany")]
+    [Display(ResourceType = typeof(EnumDescription), Name = "JointStockCo")]
     JointStockCo = 5,
 
     /// <summary>

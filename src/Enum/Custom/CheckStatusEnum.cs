@@ -8,6 +8,12 @@ namespace ObraZo.Orca.Helpers.Enum.Custom
     /// </summary>
     public enum CheckStatusEnum:byte
     {
+        /// <summary>
+        /// نیازمند بررسی
+        /// </summary>
+        [Display(ResourceType = typeof(EnumDescription), Name = "SendForAudit")]
+        SendForAudit = 0,
+
         ///  <summary>
         /// تایید شده
         ///  </summary>
