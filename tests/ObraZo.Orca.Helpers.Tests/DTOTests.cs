@@ -1,10 +1,11 @@
 using System.ComponentModel.DataAnnotations;
 using ObraZo.Orca.Helpers.DTO;
+using ObraZo.Orca.Helpers.Enum.Custom;
 using ObraZo.Orca.Translation;
 
 namespace ObraZo.Orca.Helpers.Tests;
 
-public class ChangePasswordDTOTests
+public class DTOTests
 {
     private static IEnumerable<string?> Validate(ChangePasswordDTO dto)
     {
@@ -33,5 +34,25 @@ public class ChangePasswordDTOTests
 
         dto.ConfirmPassword = "new-1";
         Assert.Empty(Validate(dto));
+    }
+
+    [Fact]
+    public void FilterDtosWriteTheirQueryStrings()
+    {
+        Assert.Equal("NationalCode=&StudentNumber=", new InternFilterDto().ToString());
+        Assert.Equal("NationalCode=0012345678&StudentNumber=981234",
+            new InternFilterDto { NationalCode = "0012345678", StudentNumber = "981234" }.ToString());
+
+        Assert.Equal("Type=Default&NationalCode=&MobileNo=&Status=SendForAudit", new UniversityRequestFilterDto().ToString());
+        Assert.Equal("Type=Azad&NationalCode=0012345678&MobileNo=09121234567&Status=Confirmed",
+            new UniversityRequestFilterDto
+            {
+                Type = UniversityTypeEnum.Azad, NationalCode = "0012345678",
+                MobileNo = "09121234567", Status = UniversityStatusEnum.Confirmed
+            }.ToString());
+
+        Assert.Equal("FirstName=&LastName=&UserName=&MobileNo=", new UserShowFilter().ToString());
+        Assert.Equal("FirstName=Sara&LastName=Ahmadi&UserName=sara&MobileNo=09121234567",
+            new UserShowFilter { FirstName = "Sara", LastName = "Ahmadi", UserName = "sara", MobileNo = "09121234567" }.ToString());
     }
 }
