@@ -9,7 +9,7 @@ namespace ObraZo.Orca.Helpers.Constant;
 public static class ModelConstatnts
 {
     public const int DefaultAddressMaxLength = 256;
-    public const string DefaultClientIPTypeName = "nvarchar(15)";
+    public const string DefaultClientIPTypeName = "nvarchar(45)";
     public const int DefaultConfirmationNoteMaxLength = 1000;
     public const string DefaultCharTypeName = "char";
     public const string DefaultDateTimeTypeName = "datetime";

@@ -20,7 +20,7 @@ namespace ObraZo.Orca.Helpers.DTO
         public string NewPassword { get; set; }
 
 
-        [Display(ResourceType = typeof(DataDictionary), Name = nameof(DataDictionary.NewPassword))]
+        [Display(ResourceType = typeof(DataDictionary), Name = nameof(DataDictionary.ConfirmPassword))]
         [Compare(nameof(NewPassword), ErrorMessageResourceType = typeof(SystemMessages),
             ErrorMessageResourceName = nameof(SystemMessages.PasswordNotCompare))]
         [Required(ErrorMessageResourceType = typeof(SystemMessages), ErrorMessageResourceName =

@@ -21,7 +21,7 @@ public class DTOTests
         {
             string.Format(SystemMessages.Required, DataDictionary.CurrentPassword),
             string.Format(SystemMessages.Required, DataDictionary.NewPassword),
-            string.Format(SystemMessages.Required, DataDictionary.NewPassword),
+            string.Format(SystemMessages.Required, DataDictionary.ConfirmPassword),
         }, Validate(new ChangePasswordDTO()));
     }
 
@@ -29,7 +29,7 @@ public class DTOTests
     public void ConfirmationMustEqualTheNewPassword()
     {
         var dto = new ChangePasswordDTO { CurrentPassword = "old", NewPassword = "new-1", ConfirmPassword = "new-2" };
-        Assert.Equal(new[] { string.Format(SystemMessages.PasswordNotCompare, DataDictionary.NewPassword, DataDictionary.NewPassword) },
+        Assert.Equal(new[] { string.Format(SystemMessages.PasswordNotCompare, DataDictionary.ConfirmPassword, DataDictionary.NewPassword) },
             Validate(dto));
 
         dto.ConfirmPassword = "new-1";

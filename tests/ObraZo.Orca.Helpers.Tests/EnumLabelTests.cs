@@ -35,6 +35,8 @@ public class EnumLabelTests
 
         Assert.Equal("Default", EnumToWord.GetDisplayName<ProcessPartTypeEnum>(ProcessPartTypeEnum.Default));
         Assert.Equal("Default", EnumConverter.GetDisplayName<ProcessPartTypeEnum>(ProcessPartTypeEnum.Default));
+        Assert.Equal("Guarantee", EnumToWord.GetDisplayName<AttachmentFileTypeEnum>(AttachmentFileTypeEnum.Guarantee));
+        Assert.Equal("Contract", EnumToWord.GetDisplayName<AttachmentFileTypeEnum>(AttachmentFileTypeEnum.Contract));
     }
 
     [Fact]

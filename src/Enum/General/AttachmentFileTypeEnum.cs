@@ -51,7 +51,7 @@ public enum AttachmentFileTypeEnum : byte
     /// <summary>
     /// قرارداد
     /// </summary>
-    Contract = 104,
+    Contract = 107,
 
     /// <summary>
     /// Letter Of Commitment
