@@ -11,10 +11,7 @@ namespace ObraZo.Orca.Helpers.Utility.Auth
         public static bool IsCustomer(Dictionary<string, string> roles)
         {
             // A null dictionary yields false; only the key is checked, never the value.
-            bool b = false;
-            if(roles != null)
-                b = roles.Keys.Any(a => a == "MemberRole");
-            return b;
+            return roles != null && roles.Keys.Any(a => a == "MemberRole");
         }
         /// <summary>
         /// Portal roles are checked before the member role, so a user holding both is reported as
@@ -132,11 +129,7 @@ namespace ObraZo.Orca.Helpers.Utility.Auth
         /// </summary>
         public static bool IsMemberUser(IEnumerable<Claim> claims)
         {
-            RoleTypeEnum roleTypeEnum = GetRoleTypeByClaims(claims);
-            bool result = false;
-            if (roleTypeEnum == RoleTypeEnum.Members)
-                result = true;
-            return result;
+            return GetRoleTypeByClaims(claims) == RoleTypeEnum.Members;
         }
         /// <summary>
         /// Unlike the methods above, this one also requires the claim type to be ClaimTypes.Role,
